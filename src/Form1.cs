@@ -9,6 +9,11 @@ namespace Log4
 {
         public partial class Form1 : Form
         {
+            public Form1()
+            {
+                InitializeComponent();
+            }
+
             #region Metodos
 
             private void cbEquipo_SelectedIndexChanged(object sender, EventArgs e)
@@ -147,6 +152,18 @@ namespace Log4
                 }
             }
 
+            private void timer1_Tick(object sender, EventArgs e)
+            {
+            }
+
+            private void btnLeer_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnEscribir_Click(object sender, EventArgs e)
+            {
+            }
+
             private void btnSalir_Click(object sender, EventArgs e)
             {
                 string tx;
@@ -209,6 +226,38 @@ namespace Log4
                     char escr = (char)c;
                     tbTerm.AppendText(escr.ToString());
                 }
+            }
+
+            private void tmrTx_Tick(object sender, EventArgs e)
+            {
+            }
+
+            private void btnRegQry_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnCsqQry_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnCallQry_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnCall_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnSrvQry_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void btnSrv_Click(object sender, EventArgs e)
+            {
+            }
+
+            private void bComando_Click(object sender, EventArgs e)
+            {
             }
 
             private void tabPage2_Leave(object sender, EventArgs e)
@@ -471,6 +520,7 @@ namespace Log4
                   this.comboCOMPuertoSerie.Size = new System.Drawing.Size(72, 22);
                   this.comboCOMPuertoSerie.TabIndex = 19;
                   this.comboCOMPuertoSerie.Text = "COM5";
+                  this.comboCOMPuertoSerie.MouseDown += new System.Windows.Forms.MouseEventHandler(this.comboCOMPuertoSerie_MouseDown);
                   // 
                   // label1
                   // 
