@@ -25,5 +25,26 @@ namespace Log4
                 cadena = cadena.TrimEnd('\r', '\n');
                 return cadena.StartsWith(":") && MBCalcularLRC(cadena.Substring(0, cadena.Length - 2)) == cadena.Substring(cadena.Length - 2).ToUpper();
             }
+
+            // datos de una trama: cada caracter del texto como un par hex
+            public static String MBTextoAHex(String texto)
+            {
+                String hex = "";
+                foreach (char c in texto)
+                {
+                    hex = hex + ((int)c).ToString("X2");
+                }
+                return hex;
+            }
+
+            public static String MBHexATexto(String hex)
+            {
+                String texto = "";
+                for (int i = 0; i + 1 < hex.Length; i = i + 2)
+                {
+                    texto = texto + (char)Convert.ToByte(hex.Substring(i, 2), 16);
+                }
+                return texto;
+            }
         }
 }
