@@ -16,7 +16,7 @@ case "$1" in
         echo $! > "$enlace.pid"
         while [ ! -e "$enlace" ]; do sleep 0.1; done ;;
     stop)
-        kill -- -"$(cat "$enlace.pid")" && rm -f "$enlace.pid" ;;
+        if [ -f "$enlace.pid" ]; then kill -- -"$(cat "$enlace.pid")"; rm -f "$enlace.pid" "$enlace"; fi ;;
     *)
         echo "uso: $0 build | start [enlace] [señal] | stop [enlace]" >&2; exit 2 ;;
 esac
