@@ -111,6 +111,30 @@ namespace Log4
                 return this.serialPort1.IsOpen;
             }
 
+            // Envía la trama ":00" + funcion + datos + LRC y devuelve la respuesta con LRC válido; "" si no llega, null si el puerto no abre
+            private String ConsultarEquipo(String funcion, String datos)
+            {
+                String tx = ":00" + funcion + datos;
+                String leido = "";
+                tx = tx + Module1.MBCalcularLRC(tx) + '\r';
+                if (!ComprobarPuertoSerie())
+                {
+                    return null;
+                }
+                do
+                {
+                    Module1.reintentos = Module1.reintentos + 1;    // reintenta la lectura vacía
+                    WriteLineSerialConExceptions(tx);
+                    leido = ReadLineSerialConExceptions(1500).TrimEnd('\r');
+                } while (leido == "" && Module1.reintentos < 3);
+                return leido;
+            }
+
+            private void Avisar(String texto)
+            {
+                MessageBox.Show(texto, "Log 4", MessageBoxButtons.OKCancel,
+                MessageBoxIcon.Information);
+            }
             
             #endregion
 
@@ -154,14 +178,60 @@ namespace Log4
 
             private void timer1_Tick(object sender, EventArgs e)
             {
+                String leido = ConsultarEquipo("83", "");  // pedido de señal GSM
+                if (String.IsNullOrEmpty(leido))
+                {
+                    lblSignal.Text = " --";
+                }
+                else
+                {
+                    lblSignal.Text = Convert.ToInt32(leido.Substring(5, 2), 16).ToString();
+                }
             }
 
             private void btnLeer_Click(object sender, EventArgs e)
             {
+                String leido = ConsultarEquipo("81", "");  // pedido de configuración
+                if (leido == null)
+                {
+                    Avisar("No se puede abrir el puerto " + comboCOMPuertoSerie.Text);
+                }
+                else if (leido == "")
+                {
+                    Avisar("El equipo no responde");
+                }
+                else
+                {
+                    String[] campos = Module1.MBHexATexto(leido.Substring(5, leido.Length - 7)).Split(',');
+                    txtIdent.Text = campos[0];
+                    cbApn.Text = campos[1];
+                    cbUrl.Text = campos[2];
+                    cbPort.Text = campos[3];
+                    cbEquipo.SelectedIndex = Convert.ToInt32(campos[4]);   // la velocidad sale de cbEquipo_SelectedIndexChanged
+                    txtT0.Text = campos[5];
+                    txtVentana.Text = campos[6];
+                    lblFirmware.Text = "Firmware: " + campos[7];
+                    gbConfig.Enabled = true;
+                    gbSignal.Enabled = true;
+                }
             }
 
             private void btnEscribir_Click(object sender, EventArgs e)
             {
+                String cfg = txtIdent.Text + "," + cbApn.Text + "," + cbUrl.Text + "," + cbPort.Text + "," + cbEquipo.SelectedIndex + "," + txtT0.Text + "," + txtVentana.Text;
+                String leido = ConsultarEquipo("82", Module1.MBTextoAHex(cfg));
+                if (leido == null)
+                {
+                    Avisar("No se puede abrir el puerto " + comboCOMPuertoSerie.Text);
+                }
+                else if (leido == "")
+                {
+                    Avisar("El equipo no confirmó la configuración");
+                }
+                else
+                {
+                    Avisar("Configuración grabada");
+                }
             }
 
             private void btnSalir_Click(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.Linq;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Xunit;
+using static Log4.Tests.Ventana;
 
 namespace Log4.Tests
 {
@@ -11,19 +12,18 @@ namespace Log4.Tests
         [Fact]
         public void ArrancaConSusPestanasYListaLosPuertosAlPulsarPuerto()
         {
-            using (var form = new Form1())
+            Probar("COM5", form =>
             {
-                form.Show();
                 Assert.Equal("AS3006 - Modem GSM [V1.1.3]", form.Text);
-                var pestanas = (TabControl)form.Controls.Find("tabControl1", true)[0];
+                var pestanas = Control<TabControl>(form, "tabControl1");
                 Assert.Equal(new[] { "CONFIG", "TEST" }, new[] { pestanas.TabPages[0].Text.Trim(), pestanas.TabPages[1].Text.Trim() });
 
-                var puerto = (ComboBox)form.Controls.Find("comboCOMPuertoSerie", true)[0];
+                var puerto = Control<ComboBox>(form, "comboCOMPuertoSerie");
                 puerto.Items.Add("viejo");
                 typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(puerto, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
                 Assert.Equal(SerialPort.GetPortNames(), puerto.Items.Cast<String>());
-            }
+            });
         }
     }
 }
