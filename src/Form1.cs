@@ -130,6 +130,19 @@ namespace Log4
                 return leido;
             }
 
+            private String comandoTx = "";     // lo que falta enviar del comando AT
+
+            // El comando AT sale por tmrTx de a un caracter, terminado en CR
+            private void EnviarComando(String comando)
+            {
+                if (!serialPort1.IsOpen)
+                {
+                    ComprobarPuertoSerie();
+                }
+                comandoTx = comando + '\r';
+                tmrTx.Enabled = true;
+            }
+
             private void Avisar(String texto)
             {
                 MessageBox.Show(texto, "Log 4", MessageBoxButtons.OKCancel,
@@ -300,34 +313,59 @@ namespace Log4
 
             private void tmrTx_Tick(object sender, EventArgs e)
             {
+                try
+                {
+                    serialPort1.Write(comandoTx.Substring(0, 1));  // un caracter por tick
+                }
+                catch (Exception)
+                {
+                    serialPort1.Close();
+                    tmrTx.Enabled = false;
+                    tmrRx.Enabled = false;
+                    return;
+                }
+                comandoTx = comandoTx.Substring(1);
+                if (comandoTx == "")
+                {
+                    tmrTx.Enabled = false;
+                    Module1.tmrRx_ = 100;   // caracteres del eco y de la respuesta hasta su OK o ERROR
+                    tmrRx.Enabled = true;   // Inicia timer de captura de la respuesta
+                }
             }
 
             private void btnRegQry_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+CREG?");
             }
 
             private void btnCsqQry_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+CSQ");
             }
 
             private void btnCallQry_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+MIPCALL?");
             }
 
             private void btnCall_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+MIPCALL=1,\"" + cbApn.Text + "\"");
             }
 
             private void btnSrvQry_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+MIPOPEN?");
             }
 
             private void btnSrv_Click(object sender, EventArgs e)
             {
+                EnviarComando("AT+MIPOPEN=1,0,\"" + cbUrl.Text + "\"," + cbPort.Text + ",0");
             }
 
             private void bComando_Click(object sender, EventArgs e)
             {
+                EnviarComando(tbComando.Text);
             }
 
             private void tabPage2_Leave(object sender, EventArgs e)

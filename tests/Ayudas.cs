@@ -86,9 +86,9 @@ namespace Log4.Tests
         }
 
         // atiende los timers de la ventana hasta que se cumple la condición, 10 s a lo sumo
-        public static Boolean Esperar(Func<Boolean> condicion)
+        public static Boolean Esperar(Func<Boolean> condicion, int segundos = 10)
         {
-            DateTime fin = DateTime.Now.AddSeconds(10);
+            DateTime fin = DateTime.Now.AddSeconds(segundos);
             while (!condicion() && DateTime.Now < fin)
             {
                 Application.DoEvents();
