@@ -55,6 +55,10 @@ namespace Log4
                     cadenaLRC = serialPort1.ReadLine();
                 }
 
+                catch (TimeoutException)
+                {
+                    return "";      // sin respuesta a tiempo: el puerto queda abierto para el reintento
+                }
                 catch (Exception)
                 {
                     serialPort1.Close();
@@ -279,7 +283,11 @@ namespace Log4
                 String modo = null;
                 modo = ":1111111";
                 serialPort1.Close();
-                ComprobarPuertoSerie();
+                if (!ComprobarPuertoSerie())
+                {
+                    Avisar("No se puede abrir el puerto " + comboCOMPuertoSerie.Text);
+                    return;
+                }
                 WriteLineSerialConExceptions(modo);
                 tmrRx.Enabled = true;   // Inicia timer de captura de datos
                 Module1.tmrRx_ = 1;

@@ -103,9 +103,9 @@ namespace Log4.Tests
         [Fact]
         public void LeerCfgSinRespuestaValidaLoAvisa()
         {
-            // un pty sin nadie que responda detrás
+            // un pty sin nadie que responda detrás; lo que llega queda en enlace.rx
             String enlace = "/tmp/ttyAS3006-mudo-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Process socat = Process.Start("socat", "pty,link=" + enlace + ",raw,echo=0 pty,link=" + enlace + "-otro,raw,echo=0");
+            Process socat = Process.Start("socat", "-u pty,link=" + enlace + ",raw,echo=0 CREATE:" + enlace + ".rx");
             try
             {
                 Assert.True(Esperar(() => System.IO.File.Exists(enlace)));
@@ -114,11 +114,14 @@ namespace Log4.Tests
                     Assert.Equal("El equipo no responde", Aviso(form, "btnLeer"));
                     Assert.False(Control<GroupBox>(form, "gbConfig").Enabled);
                 });
+                // los reintentos también salen por el puerto
+                Assert.Equal(3, System.IO.File.ReadAllText(enlace + ".rx").Split(new[] { ":00817F" }, StringSplitOptions.None).Length - 1);
             }
             finally
             {
                 Process.Start("kill", socat.Id.ToString()).WaitForExit();
                 socat.WaitForExit();
+                System.IO.File.Delete(enlace + ".rx");
             }
         }
 

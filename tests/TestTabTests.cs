@@ -79,11 +79,12 @@ namespace Log4.Tests
         }
 
         [Fact]
-        public void UnComandoQueNoSePuedeEscribirNoTerminaElPrograma()
+        public void UnPuertoQueNoSePuedeAbrirNoTerminaElPrograma()
         {
             Probar("COM5", form =>
             {
                 Control<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.Equal("No se puede abrir el puerto COM5", Aviso(form, "btnG24"));
                 Pulsar(form, "btnRegQry");
                 Esperar(() => false, 1);
                 Assert.False(form.IsDisposed);
