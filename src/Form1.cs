@@ -290,7 +290,7 @@ namespace Log4
                 }
                 WriteLineSerialConExceptions(modo);
                 tmrRx.Enabled = true;   // Inicia timer de captura de datos
-                Module1.tmrRx_ = 1;
+                Module1.caracteresRx = 1;
                 tbTerm.Clear();
             }
 
@@ -299,9 +299,9 @@ namespace Log4
                 while (this.serialPort1.BytesToRead != 0)
                 {
                     Int32 c = serialPort1.ReadChar();
-                    if (Module1.tmrRx_ != 0)
+                    if (Module1.caracteresRx != 0)
                     {
-                        Module1.tmrRx_--;   // Decrementa timer en base a lectura de caracteres aunque no tengo un tiempo ajustado, si varía la velocidad 
+                        Module1.caracteresRx--;   // Decrementa timer en base a lectura de caracteres aunque no tengo un tiempo ajustado, si varía la velocidad 
                     }
                     if (c == 13)            // Por el terminador del comando
                     {
@@ -309,7 +309,7 @@ namespace Log4
                         tbTerm.AppendText(rt.ToString());
                         char nl = '\n';
                         tbTerm.AppendText(nl.ToString());
-                        if (Module1.tmrRx_ == 0)      // Finaliza timer
+                        if (Module1.caracteresRx == 0)      // Finaliza timer
                         {
                             tmrRx.Enabled = false;
                         }
@@ -336,7 +336,7 @@ namespace Log4
                 if (comandoTx == "")
                 {
                     tmrTx.Enabled = false;
-                    Module1.tmrRx_ = 100;   // caracteres del eco y de la respuesta hasta su OK o ERROR
+                    Module1.caracteresRx = 100;   // caracteres del eco y de la respuesta hasta su OK o ERROR
                     tmrRx.Enabled = true;   // Inicia timer de captura de la respuesta
                 }
             }
