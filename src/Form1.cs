@@ -259,9 +259,9 @@ namespace Log4
                 tx = tx + ('\r');
                 tx = tx + ('\n');
                 this.serialPort1.ReadTimeout = 250;
-                if (Module1.reintentosSalir == false)
+                if (Module1.saliendo == false)
                 {
-                    Module1.reintentosSalir = true;
+                    Module1.saliendo = true;
                     for (int t = 0; t < 3; t = t + 1)
                     {
                         if (ComprobarPuertoSerie())

@@ -5,7 +5,7 @@ namespace Log4
         public static class Module1
         {
             public static int reintentos = 0;               // lecturas hechas del último pedido al equipo
-            public static Boolean reintentosSalir = false;  // ya se avisó al equipo que vuelve a trabajar
+            public static Boolean saliendo = false;         // ya se avisó al equipo que vuelve a trabajar
             public static int caracteresRx = 0;             // caracteres que tmrRx lee antes de detenerse en un fin de línea
 
             // LRC Modbus ASCII de una trama ":" + pares hex: complemento a dos de la suma de sus bytes

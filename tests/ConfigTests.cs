@@ -82,7 +82,7 @@ namespace Log4.Tests
             {
                 Probar(equipo.Enlace, form =>
                 {
-                    Module1.reintentosSalir = false;    // como al arrancar el programa
+                    Module1.saliendo = false;    // como al arrancar el programa
                     Pulsar(form, "btnSalir");
                     Assert.Contains("<- :00847C", equipo.Recibido);
                     Assert.True(form.IsDisposed);
