@@ -253,11 +253,7 @@ namespace Log4
 
             private void btnSalir_Click(object sender, EventArgs e)
             {
-                string tx;
-                string leido = null;
-                tx = ":00847C"; // envio que indica que vuelve a moverse la antena. es un pedido puntual
-                tx = tx + ('\r');
-                tx = tx + ('\n');
+                string tx = ":00847C\r\n"; // envio que indica que vuelve a moverse la antena. es un pedido puntual
                 this.serialPort1.ReadTimeout = 250;
                 if (Module1.saliendo == false)
                 {
@@ -267,7 +263,7 @@ namespace Log4
                         if (ComprobarPuertoSerie())
                         {
                             WriteLineSerialConExceptions(tx);
-                            leido = ReadLineSerialConExceptions(1500);//esta es la lectura de respuesta, aquí ver los NINGUNO RESPONSE
+                            ReadLineSerialConExceptions(1500);//esta es la lectura de respuesta, aquí ver los NINGUNO RESPONSE
                         }
                         else
                         {
@@ -280,8 +276,7 @@ namespace Log4
 
             private void btnG24_Click(object sender, EventArgs e)
             {
-                String modo = null;
-                modo = ":1111111";
+                String modo = ":1111111";
                 serialPort1.Close();
                 if (!ComprobarPuertoSerie())
                 {
@@ -305,10 +300,7 @@ namespace Log4
                     }
                     if (c == 13)            // Por el terminador del comando
                     {
-                        char rt = '\r';
-                        tbTerm.AppendText(rt.ToString());
-                        char nl = '\n';
-                        tbTerm.AppendText(nl.ToString());
+                        tbTerm.AppendText("\r\n");
                         if (Module1.caracteresRx == 0)      // Finaliza timer
                         {
                             tmrRx.Enabled = false;
